@@ -1,0 +1,3 @@
+namespace StandIn {
+	public static class Branch { internal static void Define () { } }
+}
