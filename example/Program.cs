@@ -3,6 +3,8 @@ using System;
 using Android.App;
 using Com.Appsflyer;
 using Com.Appsflyer.Share;
+using IO.Branch.Indexing;
+using IO.Branch.Referral.Util;
 using Zalrezo.Digital;
 
 class Program {
@@ -20,5 +22,8 @@ class Program {
 			.SetReferrerName ("Ada")!;
 		Console.WriteLine ($"{AppResources.login_ShareAppLabel}: {invite.GenerateLink ()}");
 		invite.GenerateLink (context, new LinkListener ());
+
+		var item = new BranchUniversalObject ().SetCanonicalIdentifier ("invite/ada")!.SetTitle (AppResources.login_ShareAppLabel)!;
+		Console.WriteLine ($"{AppResources.receipt_Share}: {item.GetShortUrl (context, new LinkProperties ())}");
 	}
 }
