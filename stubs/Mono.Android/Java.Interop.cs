@@ -76,8 +76,8 @@ namespace Java.Interop {
 			readonly JniPeerMembers members;
 			internal JniInstanceMethods (JniPeerMembers members) => this.members = members;
 
-			// Virtual when self is exactly the bound type, else non-virtual on the declared Java class, so that
-			// a managed override that calls base reaches Java and not itself.
+			// Virtual when self is exactly the bound type, else non-virtual on the Java class that self's
+			// bound type declares, so that a managed override that calls base reaches Java and not itself.
 			unsafe object? Invoke (string id, Java.Lang.Object self, JniArgumentValue* args, bool? isVirtual)
 			{
 				var key = Key (id);
@@ -85,7 +85,8 @@ namespace Java.Interop {
 				var a = Jvm.Decode (key, args);
 				if (isVirtual ?? self.GetType () == members.ManagedPeerType)
 					return o.Call (key, a);
-				return (members.Class.Find (key) ?? throw Jvm.Throw ("java/lang/NoSuchMethodError", members.Class.Name + "." + key)) (o, a);
+				var declared = isVirtual == false ? members.Class : self.JniPeerMembers.Class;
+				return (declared.Find (key) ?? throw Jvm.Throw ("java/lang/NoSuchMethodError", declared.Name + "." + key)) (o, a);
 			}
 
 			public unsafe void InvokeVirtualVoidMethod (string id, Java.Lang.Object self, JniArgumentValue* args) => Invoke (id, self, args, null);

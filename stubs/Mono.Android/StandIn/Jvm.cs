@@ -92,6 +92,7 @@ namespace StandIn {
 			JavaLibrary.Define ();
 			AppsFlyer.Define ();
 			Branch.Define ();
+			BranchEvents.Define ();
 		}
 
 		// ---- classes
