@@ -19,8 +19,6 @@ namespace StandIn {
 			("referrerName", "referrer_name"), ("referrerImageURL", "referrer_image_url"),
 		};
 
-		static JavaMethod Set (string field) => (o, a) => { o [field] = a [0]; return o; };
-
 		internal static void Define ()
 		{
 			Jvm.Interface ("com/appsflyer/CreateOneLinkHttpTask$ResponseListener");
@@ -38,14 +36,14 @@ namespace StandIn {
 					return o;
 				})
 				.M ("setBaseURL(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)" + Self, (o, a) => { o ["baseURL"] = a.ToArray (); return o; })
-				.M ("setCampaign(Ljava/lang/String;)" + Self, Set ("campaign"))
-				.M ("setChannel(Ljava/lang/String;)" + Self, Set ("channel"))
-				.M ("setDeeplinkPath(Ljava/lang/String;)" + Self, Set ("deeplinkPath"))
-				.M ("setBaseDeeplink(Ljava/lang/String;)" + Self, Set ("baseDeeplink"))
-				.M ("setReferrerCustomerId(Ljava/lang/String;)" + Self, Set ("referrerCustomerId"))
-				.M ("setReferrerImageURL(Ljava/lang/String;)" + Self, Set ("referrerImageURL"))
-				.M ("setReferrerName(Ljava/lang/String;)" + Self, Set ("referrerName"))
-				.M ("setReferrerUID(Ljava/lang/String;)" + Self, Set ("referrerUID"))
+				.M ("setCampaign(Ljava/lang/String;)" + Self, Jvm.Set ("campaign"))
+				.M ("setChannel(Ljava/lang/String;)" + Self, Jvm.Set ("channel"))
+				.M ("setDeeplinkPath(Ljava/lang/String;)" + Self, Jvm.Set ("deeplinkPath"))
+				.M ("setBaseDeeplink(Ljava/lang/String;)" + Self, Jvm.Set ("baseDeeplink"))
+				.M ("setReferrerCustomerId(Ljava/lang/String;)" + Self, Jvm.Set ("referrerCustomerId"))
+				.M ("setReferrerImageURL(Ljava/lang/String;)" + Self, Jvm.Set ("referrerImageURL"))
+				.M ("setReferrerName(Ljava/lang/String;)" + Self, Jvm.Set ("referrerName"))
+				.M ("setReferrerUID(Ljava/lang/String;)" + Self, Jvm.Set ("referrerUID"))
 				.M ("generateLink()Ljava/lang/String;", (o, a) => Link (o))
 				.M ("generateLink(Landroid/content/Context;Lcom/appsflyer/CreateOneLinkHttpTask$ResponseListener;)V", (o, a) => {
 					var listener = (JavaObject?) a [1] ?? throw Jvm.Throw ("java/lang/NullPointerException", "listener is null");

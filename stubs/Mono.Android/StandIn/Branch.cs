@@ -25,9 +25,6 @@ namespace StandIn {
 		// The item that the app was opened for, through Device.Open.
 		internal static JavaObject? Referred;
 
-		static JavaMethod Set (string field) => (o, a) => { o [field] = a [0]; return o; };
-		static JavaMethod SetMode (string field) => (o, a) => { o [field] = ((JavaObject?) a [0])? ["name"]; return o; };
-
 		internal static void Define ()
 		{
 			Jvm.Define ("io/branch/referral/Branch");
@@ -86,16 +83,16 @@ namespace StandIn {
 				.M ("getKeywords()Ljava/util/ArrayList;", (o, a) => JavaLibrary.NewList (JavaLibrary.List (o ["keywords"])))
 				.M ("getKeywordsJsonArray()Lorg/json/JSONArray;", (o, a) => JavaLibrary.NewJson (Keywords (o)))
 				.M ("getMetadata()Ljava/util/HashMap;", (o, a) => JavaLibrary.NewMap (JavaLibrary.Map (o ["metadata"])))
-				.M ("setCanonicalIdentifier(Ljava/lang/String;)" + Self, Set ("canonicalIdentifier"))
-				.M ("setCanonicalUrl(Ljava/lang/String;)" + Self, Set ("canonicalUrl"))
-				.M ("setTitle(Ljava/lang/String;)" + Self, Set ("title"))
-				.M ("setContentDescription(Ljava/lang/String;)" + Self, Set ("description"))
-				.M ("setContentImageUrl(Ljava/lang/String;)" + Self, Set ("imageUrl"))
-				.M ("setContentType(Ljava/lang/String;)" + Self, Set ("type"))
-				.M ("setContentMetadata(Lio/branch/referral/util/ContentMetadata;)" + Self, Set ("contentMetadata"))
+				.M ("setCanonicalIdentifier(Ljava/lang/String;)" + Self, Jvm.Set ("canonicalIdentifier"))
+				.M ("setCanonicalUrl(Ljava/lang/String;)" + Self, Jvm.Set ("canonicalUrl"))
+				.M ("setTitle(Ljava/lang/String;)" + Self, Jvm.Set ("title"))
+				.M ("setContentDescription(Ljava/lang/String;)" + Self, Jvm.Set ("description"))
+				.M ("setContentImageUrl(Ljava/lang/String;)" + Self, Jvm.Set ("imageUrl"))
+				.M ("setContentType(Ljava/lang/String;)" + Self, Jvm.Set ("type"))
+				.M ("setContentMetadata(Lio/branch/referral/util/ContentMetadata;)" + Self, Jvm.Set ("contentMetadata"))
 				.M ("setContentExpiration(Ljava/util/Date;)" + Self, (o, a) => { o ["expirationTime"] = JavaLibrary.NotNull (a [0]) ["time"]; return o; })
-				.M ("setContentIndexingMode(" + Mode + ")" + Self, SetMode ("indexMode"))
-				.M ("setLocalIndexMode(" + Mode + ")" + Self, SetMode ("localIndexMode"))
+				.M ("setContentIndexingMode(" + Mode + ")" + Self, Jvm.SetName ("indexMode"))
+				.M ("setLocalIndexMode(" + Mode + ")" + Self, Jvm.SetName ("localIndexMode"))
 				.M ("setPrice(DLio/branch/referral/util/CurrencyType;)" + Self, (o, a) => { o ["price"] = a [0]; o ["currency"] = ((JavaObject?) a [1])? ["name"]; return o; })
 				.M ("addKeyWord(Ljava/lang/String;)" + Self, (o, a) => { JavaLibrary.List (o ["keywords"]).Add (a [0]); return o; })
 				.M ("addKeyWords(Ljava/util/ArrayList;)" + Self, (o, a) => { JavaLibrary.List (o ["keywords"]).AddRange (JavaLibrary.List (a [0])); return o; })

@@ -22,8 +22,6 @@ namespace StandIn {
 			"affiliation", "coupon", "description", "search_query", "transaction_id",
 		};
 
-		static JavaMethod Set (string key) => (o, a) => { o [key] = a [0]; return o; };
-		static JavaMethod SetName (string key) => (o, a) => { o [key] = ((JavaObject?) a [0])? ["name"]; return o; };
 		static JavaMethod Answer (object value) => (o, a) => value;
 
 		internal static void Define ()
@@ -95,16 +93,16 @@ namespace StandIn {
 				.M ("<init>(Lio/branch/referral/util/BRANCH_STANDARD_EVENT;)V", (o, a) => Init (o, JavaLibrary.NotNull (a [0]) ["name"], true))
 				.M ("<init>(Ljava/lang/String;)V", (o, a) => Init (o, a [0], false))
 				.M ("getEventName()Ljava/lang/String;", (o, a) => o ["name"])
-				.M ("setRevenue(D)" + Self, Set ("revenue"))
-				.M ("setShipping(D)" + Self, Set ("shipping"))
-				.M ("setTax(D)" + Self, Set ("tax"))
-				.M ("setCurrency(Lio/branch/referral/util/CurrencyType;)" + Self, SetName ("currency"))
-				.M ("setAdType(Lio/branch/referral/util/AdType;)" + Self, SetName ("ad_type"))
-				.M ("setAffiliation(Ljava/lang/String;)" + Self, Set ("affiliation"))
-				.M ("setCoupon(Ljava/lang/String;)" + Self, Set ("coupon"))
-				.M ("setDescription(Ljava/lang/String;)" + Self, Set ("description"))
-				.M ("setSearchQuery(Ljava/lang/String;)" + Self, Set ("search_query"))
-				.M ("setTransactionID(Ljava/lang/String;)" + Self, Set ("transaction_id"))
+				.M ("setRevenue(D)" + Self, Jvm.Set ("revenue"))
+				.M ("setShipping(D)" + Self, Jvm.Set ("shipping"))
+				.M ("setTax(D)" + Self, Jvm.Set ("tax"))
+				.M ("setCurrency(Lio/branch/referral/util/CurrencyType;)" + Self, Jvm.SetName ("currency"))
+				.M ("setAdType(Lio/branch/referral/util/AdType;)" + Self, Jvm.SetName ("ad_type"))
+				.M ("setAffiliation(Ljava/lang/String;)" + Self, Jvm.Set ("affiliation"))
+				.M ("setCoupon(Ljava/lang/String;)" + Self, Jvm.Set ("coupon"))
+				.M ("setDescription(Ljava/lang/String;)" + Self, Jvm.Set ("description"))
+				.M ("setSearchQuery(Ljava/lang/String;)" + Self, Jvm.Set ("search_query"))
+				.M ("setTransactionID(Ljava/lang/String;)" + Self, Jvm.Set ("transaction_id"))
 				.M ("addCustomDataProperty(Ljava/lang/String;Ljava/lang/String;)" + Self, (o, a) => {
 					JavaLibrary.Json (o ["customData"]) [(string) a [0]!] = Node (a [1]);
 					return o;

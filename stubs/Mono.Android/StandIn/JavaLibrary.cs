@@ -21,18 +21,13 @@ namespace StandIn {
 		internal static void Define ()
 		{
 			Jvm.Define ("java/lang/Object", null)
-				.M ("<init>()V", (o, a) => null)
 				.M ("toString()Ljava/lang/String;", (o, a) => $"{o.Class.Name.Replace ('/', '.')}@{o.GetHashCode ():x}");
 			Jvm.Define ("java/lang/Enum")
-				.M ("name()Ljava/lang/String;", (o, a) => o ["name"])
-				.M ("ordinal()I", (o, a) => o ["ordinal"])
 				.M ("toString()Ljava/lang/String;", (o, a) => o ["name"]);
 
-			Jvm.Interface ("java/util/Map");
-			Jvm.Interface ("java/util/List");
-			Jvm.Define ("java/util/ArrayList", "java/lang/Object", "java/util/List");
-			Jvm.Define ("java/util/HashMap", "java/lang/Object", "java/util/Map");
-			Jvm.Define ("java/util/concurrent/ConcurrentHashMap", "java/lang/Object", "java/util/Map")
+			Jvm.Define ("java/util/ArrayList");
+			Jvm.Define ("java/util/HashMap");
+			Jvm.Define ("java/util/concurrent/ConcurrentHashMap")
 				.M ("<init>()V", (o, a) => o.Payload = new Dictionary<object, object?> ())
 				.M ("put(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", (o, a) => {
 					var map = (Dictionary<object, object?>) o.Payload!;
@@ -41,8 +36,7 @@ namespace StandIn {
 					return old;
 				});
 			Jvm.Define ("java/util/Date")
-				.M ("<init>(J)V", (o, a) => o ["time"] = a [0])
-				.M ("getTime()J", (o, a) => o ["time"]);
+				.M ("<init>(J)V", (o, a) => o ["time"] = a [0]);
 
 			Jvm.Define ("org/json/JSONObject")
 				.M ("<init>(Ljava/lang/String;)V", (o, a) => o.Payload = JsonNode.Parse ((string) a [0]!) as JsonObject ?? throw Jvm.Throw ("org/json/JSONException", "not a JSON object"))

@@ -106,11 +106,11 @@ namespace StandIn {
 
 		public static JavaClass Interface (string name) => Define (name, null);
 
-		// A Java enum: its constants as static fields, valueOf, values; name, ordinal and toString come from java/lang/Enum.
+		// A Java enum: its constants as static fields, valueOf, values; toString comes from java/lang/Enum.
 		public static JavaClass Enum (string name, params string[] constants)
 		{
 			var c = Define (name, "java/lang/Enum");
-			var values = constants.Select ((n, i) => new JavaObject (c) { ["name"] = n, ["ordinal"] = i }).ToArray ();
+			var values = constants.Select (n => new JavaObject (c) { ["name"] = n }).ToArray ();
 			foreach (var v in values)
 				c.Statics [(string) v ["name"]!] = v;
 			c.M ($"valueOf(Ljava/lang/String;)L{name};", (_, a) => a [0] == null
@@ -125,6 +125,10 @@ namespace StandIn {
 			lock (classes)
 				return classes.GetValueOrDefault (name) ?? throw Throw ("java/lang/NoClassDefFoundError", name);
 		}
+
+		// A chained setter: it stores its argument (an enum by its name) and gives back the same object.
+		public static JavaMethod Set (string field) => (o, a) => { o [field] = a [0]; return o; };
+		public static JavaMethod SetName (string field) => (o, a) => { o [field] = ((JavaObject?) a [0])? ["name"]; return o; };
 
 		public static JavaObject Constant (string enumClass, string name) => (JavaObject) FindClass (enumClass).Statics [name]!;
 
@@ -184,7 +188,7 @@ namespace StandIn {
 
 		// ---- signatures and argument blocks
 
-		// One character a parameter: Z B C S I J F D, or L for any reference (objects and arrays).
+		// One character a parameter: Z I J D (the primitives the bindings pass), or L for any reference.
 		// The signature may follow the method's name.
 		public static char[] Parameters (string signature)
 		{
@@ -218,9 +222,8 @@ namespace StandIn {
 			for (int i = 0; i < p.Length; i++)
 				r [i] = p [i] switch {
 					'Z' => *(byte*) (slot + i) != 0,
-					'B' or 'C' or 'S' or 'I' => *(int*) (slot + i),
+					'I' => *(int*) (slot + i),
 					'J' => slot [i],
-					'F' => (double) *(float*) (slot + i),
 					'D' => *(double*) (slot + i),
 					_ => Deref (*(IntPtr*) (slot + i)),
 				};
@@ -387,11 +390,7 @@ namespace StandIn {
 			jni [0] = (IntPtr) 1;
 			jni [1] = Local (self);
 			for (int i = 0; i < args.Length; i++)
-				jni [i + 2] = p [i] switch {
-					'L' => Local (args [i]),
-					'F' => (float) (double) args [i]!,
-					_ => args [i],
-				};
+				jni [i + 2] = p [i] == 'L' ? Local (args [i]) : args [i];
 			try {
 				var result = callback.DynamicInvoke (jni);
 				if (Return (signature) != 'L')
