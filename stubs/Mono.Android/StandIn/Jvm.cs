@@ -19,8 +19,6 @@ namespace StandIn {
 		public readonly JavaClass[] Interfaces;
 		public readonly Dictionary<string, JavaMethod> Methods = new ();
 		public readonly Dictionary<string, object?> Statics = new ();
-		// The managed type behind a generated class.
-		public Type? Generated;
 
 		public JavaClass (string name, JavaClass? super, JavaClass[] interfaces)
 		{
@@ -273,8 +271,7 @@ namespace StandIn {
 			queue.Enqueue (cls);
 			while (queue.Count > 0) {
 				var c = queue.Dequeue ();
-				var candidates = Registered (c.Name).Where (t => c.Generated == null || t == c.Generated);
-				foreach (var t in candidates.Select (Instantiable))
+				foreach (var t in Registered (c.Name).Select (Instantiable))
 					if (t != null && target.IsAssignableFrom (t) && t.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }) != null)
 						return t;
 				foreach (var i in c.Interfaces)
@@ -334,7 +331,7 @@ namespace StandIn {
 					.Select (i => i.GetCustomAttribute<RegisterAttribute> (false)?.Name)
 					.OfType<string> ()
 					.Select (FindClass).ToArray ();
-				c = new JavaClass (reg?.Name ?? "acw/" + t.FullName!.Replace ('.', '/').Replace ('+', '$'), ClassOf (t.BaseType!), interfaces) { Generated = t };
+				c = new JavaClass (reg?.Name ?? "acw/" + t.FullName!.Replace ('.', '/').Replace ('+', '$'), ClassOf (t.BaseType!), interfaces);
 				const BindingFlags declared = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 				foreach (var m in t.GetMethods (declared))
 					if (Overridden (m) is var (r, declaring))
