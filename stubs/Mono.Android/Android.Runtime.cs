@@ -65,13 +65,7 @@ namespace Android.Runtime {
 	public static class JNIEnv {
 		public static IntPtr NewString (string? text) => Jvm.NewRef (text);
 
-		public static string? GetString (IntPtr value, JniHandleOwnership transfer)
-		{
-			var s = (string?) Jvm.Deref (value);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				Jvm.DeleteRef (value);
-			return s;
-		}
+		public static string? GetString (IntPtr value, JniHandleOwnership transfer) => (string?) Jvm.Take (value, transfer);
 
 		public static void DeleteLocalRef (IntPtr handle) => Jvm.DeleteRef (handle);
 		public static void DeleteGlobalRef (IntPtr handle) => Jvm.DeleteRef (handle);
@@ -97,9 +91,8 @@ namespace Android.Runtime {
 		public static unsafe void FinishCreateInstance (IntPtr handle, string signature, params JValue[] args)
 		{
 			var o = Jvm.Object (handle);
-			var init = o.Class.Methods.GetValueOrDefault ("<init>" + signature) ?? throw Jvm.Throw ("java/lang/NoSuchMethodError", o.Class.Name + ".<init>" + signature);
 			fixed (JValue* a = args)
-				init (o, Jvm.Decode (signature, a));
+				o.Class.Constructor (signature) (o, Jvm.Decode (signature, a));
 		}
 
 		public static IntPtr NewArray<T> (T[]? array) =>
@@ -107,14 +100,12 @@ namespace Android.Runtime {
 
 		public static Array? GetArray (IntPtr handle, JniHandleOwnership transfer, Type elementType)
 		{
-			var source = (object?[]?) Jvm.Deref (handle);
+			var source = (object?[]?) Jvm.Take (handle, transfer);
 			if (source == null)
 				return null;
 			var r = Array.CreateInstance (elementType, source.Length);
 			for (int i = 0; i < source.Length; i++)
 				r.SetValue (Jvm.FromJava (source [i], elementType), i);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				Jvm.DeleteRef (handle);
 			return r;
 		}
 
@@ -140,13 +131,11 @@ namespace Android.Runtime {
 
 		public static JavaList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
-			var o = (JavaObject?) Jvm.Deref (handle);
+			var o = (JavaObject?) Jvm.Take (handle, transfer);
 			if (o == null)
 				return null;
 			var r = new JavaList<T> ();
 			r.AddRange (((List<object?>) o.Payload!).Select (e => (T) Jvm.FromJava (e, typeof (T))!));
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				Jvm.DeleteRef (handle);
 			return r;
 		}
 	}
@@ -158,14 +147,12 @@ namespace Android.Runtime {
 
 		public static JavaDictionary<K, V>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
-			var o = (JavaObject?) Jvm.Deref (handle);
+			var o = (JavaObject?) Jvm.Take (handle, transfer);
 			if (o == null)
 				return null;
 			var r = new JavaDictionary<K, V> ();
 			foreach (var e in (Dictionary<object, object?>) o.Payload!)
 				r [(K) Jvm.FromJava (e.Key, typeof (K))!] = (V) Jvm.FromJava (e.Value, typeof (V))!;
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				Jvm.DeleteRef (handle);
 			return r;
 		}
 	}

@@ -86,7 +86,7 @@ namespace Java.Interop {
 				if (isVirtual ?? self.GetType () == members.ManagedPeerType)
 					return o.Call (key, a);
 				var declared = isVirtual == false ? members.Class : self.JniPeerMembers.Class;
-				return (declared.Find (key) ?? throw Jvm.Throw ("java/lang/NoSuchMethodError", declared.Name + "." + key)) (o, a);
+				return declared.Method (key) (o, a);
 			}
 
 			public unsafe void InvokeVirtualVoidMethod (string id, Java.Lang.Object self, JniArgumentValue* args) => Invoke (id, self, args, null);
@@ -104,8 +104,7 @@ namespace Java.Interop {
 
 			public unsafe void FinishCreateInstance (string signature, Java.Lang.Object self, JniArgumentValue* args)
 			{
-				var init = members.Class.Methods.GetValueOrDefault ("<init>" + signature) ?? throw Jvm.Throw ("java/lang/NoSuchMethodError", members.Class.Name + ".<init>" + signature);
-				init (Jvm.Object (self.Handle), Jvm.Decode (signature, args));
+				members.Class.Constructor (signature) (Jvm.Object (self.Handle), Jvm.Decode (signature, args));
 			}
 		}
 
@@ -116,8 +115,7 @@ namespace Java.Interop {
 			public unsafe JniObjectReference InvokeObjectMethod (string id, JniArgumentValue* args)
 			{
 				var key = Key (id);
-				var m = members.Class.Find (key) ?? throw Jvm.Throw ("java/lang/NoSuchMethodError", members.Class.Name + "." + key);
-				return Reference (m (null!, Jvm.Decode (key, args)));
+				return Reference (members.Class.Method (key) (null!, Jvm.Decode (key, args)));
 			}
 		}
 

@@ -38,11 +38,12 @@ namespace StandIn {
 			Jvm.Define ("java/util/Date")
 				.M ("<init>(J)V", (o, a) => o ["time"] = a [0]);
 
+			JavaMethod jsonText = (o, a) => ((JsonNode) o.Payload!).ToJsonString ();
 			Jvm.Define ("org/json/JSONObject")
 				.M ("<init>(Ljava/lang/String;)V", (o, a) => o.Payload = JsonNode.Parse ((string) a [0]!) as JsonObject ?? throw Jvm.Throw ("org/json/JSONException", "not a JSON object"))
-				.M ("toString()Ljava/lang/String;", (o, a) => ((JsonNode) o.Payload!).ToJsonString ());
+				.M ("toString()Ljava/lang/String;", jsonText);
 			Jvm.Define ("org/json/JSONArray")
-				.M ("toString()Ljava/lang/String;", (o, a) => ((JsonNode) o.Payload!).ToJsonString ());
+				.M ("toString()Ljava/lang/String;", jsonText);
 
 			Jvm.Define ("android/content/Context");
 			Jvm.Define ("android/app/Application", "android/content/Context");

@@ -41,6 +41,13 @@ namespace StandIn {
 			return null;
 		}
 
+		public JavaMethod Method (string nameAndSignature) =>
+			Find (nameAndSignature) ?? throw Jvm.Throw ("java/lang/NoSuchMethodError", Name + "." + nameAndSignature);
+
+		// Constructors are not inherited.
+		public JavaMethod Constructor (string signature) =>
+			Methods.GetValueOrDefault ("<init>" + signature) ?? throw Jvm.Throw ("java/lang/NoSuchMethodError", Name + ".<init>" + signature);
+
 		public bool IsAssignableTo (JavaClass other) =>
 			this == other || (Super?.IsAssignableTo (other) ?? false) || Interfaces.Any (i => i.IsAssignableTo (other));
 
@@ -48,7 +55,7 @@ namespace StandIn {
 		public JavaObject New (string signature, params object?[] args)
 		{
 			var o = new JavaObject (this);
-			(Methods.GetValueOrDefault ("<init>" + signature) ?? throw Jvm.Throw ("java/lang/NoSuchMethodError", Name + ".<init>" + signature)) (o, args);
+			Constructor (signature) (o, args);
 			return o;
 		}
 	}
@@ -72,8 +79,7 @@ namespace StandIn {
 		}
 
 		// A virtual call, as Java code makes it.
-		public object? Call (string nameAndSignature, params object?[] args) =>
-			(Class.Find (nameAndSignature) ?? throw Jvm.Throw ("java/lang/NoSuchMethodError", Class.Name + "." + nameAndSignature)) (this, args);
+		public object? Call (string nameAndSignature, params object?[] args) => Class.Method (nameAndSignature) (this, args);
 	}
 
 	public static class Jvm {
@@ -162,6 +168,15 @@ namespace StandIn {
 					throw new InvalidOperationException ($"JNI reference 0x{handle:x} is deleted twice.");
 		}
 
+		// The value a reference refers to; a transferred local reference is consumed.
+		public static object? Take (IntPtr handle, JniHandleOwnership transfer)
+		{
+			var value = Deref (handle);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				DeleteRef (handle);
+			return value;
+		}
+
 		internal static bool IsLive (IntPtr handle)
 		{
 			lock (refs)
@@ -170,8 +185,7 @@ namespace StandIn {
 
 		public static IntPtr MethodId (JavaClass c, string name, string signature)
 		{
-			if (c.Find (name + signature) == null)
-				throw Throw ("java/lang/NoSuchMethodError", c.Name + "." + name + signature);
+			c.Method (name + signature);
 			lock (methodIds) {
 				methodIds.Add (name + signature);
 				return (IntPtr) methodIds.Count;
