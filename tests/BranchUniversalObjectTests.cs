@@ -128,9 +128,10 @@ public class BranchUniversalObjectTests {
 		var failed = Generate (l => item.GenerateShortUrl (null, properties, l));
 		Assert.Null (failed.Link);
 		Assert.NotNull (failed.Error!.Message);
-		var fallback = Generate (l => item.GenerateShortUrl (null, properties, l, true));
-		Assert.Contains ("item%2F12345", fallback.Link);
-		Assert.NotNull (fallback.Error);
+		var forced = Generate (l => item.GenerateShortUrl (null, properties, l, true));
+		Assert.Null (forced.Link);
+		Assert.NotNull (forced.Error);
+		Assert.Null (item.GetShortUrl (null, properties, true));
 
 		Device.Open ("https://nowhere.example.com/x");
 		Assert.Null (BranchUniversalObject.ReferredBranchUniversalObject);

@@ -55,10 +55,12 @@ public class LinkGeneratorTests {
 		Assert.Contains ($"shorten {g.GenerateLink ()} -> {listener.Link}", Device.Log);
 		Assert.Null (listener.Error);
 
-		var failed = new Listener ();
-		g.GenerateLink (null, failed);
-		Assert.NotNull (failed.Error);
-		Assert.Null (failed.Link);
+		foreach (var (generator, context) in new [] { (g, null), (new LinkGenerator ("friends"), Application.Context) }) {
+			var failed = new Listener ();
+			generator.GenerateLink (context, failed);
+			Assert.NotNull (failed.Error);
+			Assert.Null (failed.Link);
+		}
 	}
 
 	[Fact]

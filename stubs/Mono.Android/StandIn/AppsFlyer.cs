@@ -50,8 +50,10 @@ namespace StandIn {
 					if (a [0] == null)
 						return listener.Call ("onResponseError(Ljava/lang/String;)V", "no context to reach the link service with");
 					// Virtual, so that a managed override of generateLink() is the link shortened.
-					var link = (string) o.Call ("generateLink()Ljava/lang/String;")!;
-					return listener.Call ("onResponse(Ljava/lang/String;)V", Shorten (link));
+					var link = (string?) o.Call ("generateLink()Ljava/lang/String;");
+					return Uri.TryCreate (link, UriKind.Absolute, out var uri) && uri.Host != ""
+						? listener.Call ("onResponse(Ljava/lang/String;)V", Shorten (link))
+						: listener.Call ("onResponseError(Ljava/lang/String;)V", "the link has no host to shorten it on: no base URL is set");
 				});
 		}
 

@@ -111,10 +111,10 @@ namespace StandIn {
 					return null;
 				})
 				.M ("getReferredBranchUniversalObject()" + Self, (o, a) => Referred)
-				.M ("generateShortUrl(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;Lio/branch/referral/Branch$BranchLinkCreateListener;)V", (o, a) => LinkCreated (o, a [0], a [2], false))
-				.M ("generateShortUrl(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;Lio/branch/referral/Branch$BranchLinkCreateListener;Z)V", (o, a) => LinkCreated (o, a [0], a [2], (bool) a [3]!))
-				.M ("getShortUrl(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;)Ljava/lang/String;", (o, a) => Url (o, a [0], false).Link)
-				.M ("getShortUrl(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;Z)Ljava/lang/String;", (o, a) => Url (o, a [0], (bool) a [2]!).Link)
+				.M ("generateShortUrl(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;Lio/branch/referral/Branch$BranchLinkCreateListener;)V", (o, a) => LinkCreated (o, a [0], a [2]))
+				.M ("generateShortUrl(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;Lio/branch/referral/Branch$BranchLinkCreateListener;Z)V", (o, a) => LinkCreated (o, a [0], a [2]))
+				.M ("getShortUrl(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;)Ljava/lang/String;", (o, a) => Url (o, a [0]).Link)
+				.M ("getShortUrl(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;Z)Ljava/lang/String;", (o, a) => Url (o, a [0]).Link)
 				.M ("registerView()V", (o, a) => RegisterView (o, null))
 				.M ("registerView(Lio/branch/indexing/BranchUniversalObject$RegisterViewStatusListener;)V", (o, a) => RegisterView (o, (JavaObject?) a [0]))
 				.M ("listOnGoogleSearch(Landroid/content/Context;)V", (o, a) => Device.Index.Add ((string?) o ["canonicalIdentifier"]))
@@ -183,24 +183,21 @@ namespace StandIn {
 
 		// ---- the services
 
-		// The short link stands for the item's values: the same values give the same link. Without a
-		// context there is none; the long link, built from the values, stands in where it is asked for.
-		static (string? Link, JavaObject? Error) Url (JavaObject o, object? context, bool longLinkOnError)
+		// The short link stands for the item's values: the same values give the same link, made afresh at
+		// each request, so a forced request gives it too. Without a context there is none.
+		static (string? Link, JavaObject? Error) Url (JavaObject o, object? context)
 		{
-			var json = ToJson (o);
-			if (context == null) {
-				var query = string.Join ("&", json.Where (e => e.Value is JsonValue).Select (e => e.Key + "=" + Uri.EscapeDataString (e.Value!.ToString ())));
-				return (longLinkOnError ? Host + "a/item?" + query : null, Error ("no context to reach the link service with"));
-			}
-			var text = json.ToJsonString ();
+			if (context == null)
+				return (null, Error ("no context to reach the link service with"));
+			var text = ToJson (o).ToJsonString ();
 			var link = Host + Convert.ToHexString (SHA256.HashData (Encoding.UTF8.GetBytes (text))) [..11].ToLowerInvariant ();
 			Device.Links [link] = text;
 			return (link, null);
 		}
 
-		static object? LinkCreated (JavaObject o, object? context, object? listener, bool longLinkOnError)
+		static object? LinkCreated (JavaObject o, object? context, object? listener)
 		{
-			var (link, error) = Url (o, context, longLinkOnError);
+			var (link, error) = Url (o, context);
 			return ((JavaObject?) listener)?.Call ("onLinkCreate(Ljava/lang/String;Lio/branch/referral/BranchError;)V", link, error);
 		}
 
@@ -222,7 +219,7 @@ namespace StandIn {
 			wrapper.Call ("onShareLinkDialogLaunched()V");
 			var channel = Device.ShareChannel;
 			wrapper.Call ("onChannelSelected(Ljava/lang/String;)V", channel);
-			var link = Url (o, activity, false).Link;
+			var link = Url (o, activity).Link;
 			var title = channelProperties != null ? channelProperties.Call ("getSharingTitleForChannel" + ChannelText, channel) : style? ["title"];
 			var message = channelProperties != null ? channelProperties.Call ("getSharingMessageForChannel" + ChannelText, channel) : style? ["message"];
 			Device.Log.Add ($"share {channel} \"{title}\" \"{message}\" {link}");
