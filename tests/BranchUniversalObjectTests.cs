@@ -82,7 +82,14 @@ public class BranchUniversalObjectTests {
 	}
 
 	[Fact]
-	public void TurnsIntoJsonAndBack () => AssertHoldsItemsValues (BranchUniversalObject.CreateInstance (Item ().ConvertToJson ())!);
+	public void TurnsIntoJsonAndBack ()
+	{
+		AssertHoldsItemsValues (BranchUniversalObject.CreateInstance (Item ().ConvertToJson ())!);
+
+		var partial = BranchUniversalObject.CreateInstance (new Org.Json.JSONObject ("{\"title\":\"Blue Shoes\"}"))!;
+		Assert.True (partial.IsPublicallyIndexable && partial.IsLocallyIndexable);
+		Assert.StartsWith ("org.json.JSONException", Assert.Throws<Java.Lang.Throwable> (() => new Org.Json.JSONObject ("{\"title\":")).Message);
+	}
 
 	[Fact]
 	public void GoesThroughAParcel ()
@@ -199,6 +206,8 @@ public class BranchUniversalObjectTests {
 		item.ListOnGoogleSearch (Application.Context, new LinkProperties ());
 		Assert.Contains ("item/indexed", Device.Index);
 		item.RemoveFromLocalIndexing (Application.Context, new LinkProperties ());
+		Assert.DoesNotContain ("item/indexed", Device.Index);
+		item.SetLocalIndexMode (BranchUniversalObject.CONTENT_INDEX_MODE.Private)!.ListOnGoogleSearch (Application.Context);
 		Assert.DoesNotContain ("item/indexed", Device.Index);
 	}
 

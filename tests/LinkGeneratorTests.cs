@@ -17,6 +17,11 @@ public class LinkGeneratorTests {
 		public override string? GenerateLink () => base.GenerateLink () + "&tag=override";
 	}
 
+	class RetaggedGenerator : TaggedGenerator {
+		public RetaggedGenerator (string mediaSource) : base (mediaSource) { }
+		public override string? GenerateLink () => base.GenerateLink () + "&tag=again";
+	}
+
 	static LinkGenerator Generator (LinkGenerator g) =>
 		g.SetBaseURL ("inv1", "go.example.com", "com.example.app")!
 			.SetCampaign ("spring sale")!.SetChannel ("sms")!
@@ -66,13 +71,14 @@ public class LinkGeneratorTests {
 	[Fact]
 	public void ShortensTheLinkOfAnOverrideThatCallsBase ()
 	{
-		var g = Generator (new TaggedGenerator ("friends"));
-		var listener = new Listener ();
-		g.GenerateLink (Application.Context, listener);
+		foreach (var (g, tags) in new [] { (Generator (new TaggedGenerator ("friends")), "&tag=override"), (Generator (new RetaggedGenerator ("friends")), "&tag=override&tag=again") }) {
+			var listener = new Listener ();
+			g.GenerateLink (Application.Context, listener);
 
-		var overridden = g.GenerateLink ()!;
-		Assert.EndsWith ("&tag=override", overridden);
-		Assert.Contains ($"shorten {overridden} -> {listener.Link}", Device.Log);
+			var overridden = g.GenerateLink ()!;
+			Assert.EndsWith (tags, overridden);
+			Assert.Contains ($"shorten {overridden} -> {listener.Link}", Device.Log);
+		}
 	}
 
 	[Fact]

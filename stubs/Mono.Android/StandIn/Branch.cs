@@ -117,8 +117,8 @@ namespace StandIn {
 				.M ("getShortUrl(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;Z)Ljava/lang/String;", (o, a) => Url (o, a [0]).Link)
 				.M ("registerView()V", (o, a) => RegisterView (o, null))
 				.M ("registerView(Lio/branch/indexing/BranchUniversalObject$RegisterViewStatusListener;)V", (o, a) => RegisterView (o, (JavaObject?) a [0]))
-				.M ("listOnGoogleSearch(Landroid/content/Context;)V", (o, a) => Device.Index.Add ((string?) o ["canonicalIdentifier"]))
-				.M ("listOnGoogleSearch(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;)V", (o, a) => Device.Index.Add ((string?) o ["canonicalIdentifier"]))
+				.M ("listOnGoogleSearch(Landroid/content/Context;)V", (o, a) => (string?) o ["localIndexMode"] == "PUBLIC" && Device.Index.Add ((string?) o ["canonicalIdentifier"]))
+				.M ("listOnGoogleSearch(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;)V", (o, a) => (string?) o ["localIndexMode"] == "PUBLIC" && Device.Index.Add ((string?) o ["canonicalIdentifier"]))
 				.M ("removeFromLocalIndexing(Landroid/content/Context;)V", (o, a) => Device.Index.Remove ((string?) o ["canonicalIdentifier"]))
 				.M ("removeFromLocalIndexing(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;)V", (o, a) => Device.Index.Remove ((string?) o ["canonicalIdentifier"]))
 				.M ("showShareSheet(Landroid/app/Activity;Lio/branch/referral/util/LinkProperties;Lio/branch/referral/util/ShareSheetStyle;Lio/branch/referral/Branch$BranchLinkShareListener;)V", (o, a) => Share (o, a [0], (JavaObject?) a [2], a [3], null))
@@ -146,7 +146,7 @@ namespace StandIn {
 			var o = Jvm.FindClass (Item).New ("()V");
 			object? Next () => values.MoveNext () ? values.Current : null;
 			foreach (var f in Texts)
-				o [f] = Next ();
+				o [f] = Next () ?? o [f];
 			o ["expirationTime"] = Next () ?? 0L;
 			o ["price"] = Next () ?? 0.0;
 			JavaLibrary.List (o ["keywords"]).AddRange ((object?[]?) Next () ?? Array.Empty<object?> ());

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 
 namespace StandIn {
@@ -40,7 +41,7 @@ namespace StandIn {
 
 			JavaMethod jsonText = (o, a) => ((JsonNode) o.Payload!).ToJsonString ();
 			Jvm.Define ("org/json/JSONObject")
-				.M ("<init>(Ljava/lang/String;)V", (o, a) => o.Payload = JsonNode.Parse ((string) a [0]!) as JsonObject ?? throw Jvm.Throw ("org/json/JSONException", "not a JSON object"))
+				.M ("<init>(Ljava/lang/String;)V", (o, a) => o.Payload = Parse ((string) a [0]!) as JsonObject ?? throw Jvm.Throw ("org/json/JSONException", "not a JSON object"))
 				.M ("toString()Ljava/lang/String;", jsonText);
 			Jvm.Define ("org/json/JSONArray")
 				.M ("toString()Ljava/lang/String;", jsonText);
@@ -57,6 +58,16 @@ namespace StandIn {
 		}
 
 		// ---- helpers for the Java-side stand-ins
+
+		// Text that is not JSON fails as org.json fails: with a JSONException.
+		static JsonNode? Parse (string text)
+		{
+			try {
+				return JsonNode.Parse (text);
+			} catch (JsonException e) {
+				throw Jvm.Throw ("org/json/JSONException", e.Message);
+			}
+		}
 
 		public static JavaObject NewJson (JsonNode node) =>
 			new JavaObject (Jvm.FindClass (node is JsonArray ? "org/json/JSONArray" : "org/json/JSONObject"), node);

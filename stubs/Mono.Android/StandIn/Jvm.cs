@@ -370,7 +370,7 @@ namespace StandIn {
 			var parameters = m.GetParameters ().Select (p => p.ParameterType).ToArray ();
 			for (var b = m.DeclaringType!.BaseType; b != null; b = b.BaseType) {
 				var bm = b.GetMethod (m.Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, parameters, null);
-				if (bm?.GetCustomAttribute<RegisterAttribute> () is { Connector: not "" } r)
+				if (bm?.GetCustomAttribute<RegisterAttribute> (false) is { Connector: not "" } r)
 					return (r, b);
 			}
 			return null;
