@@ -56,6 +56,8 @@ namespace StandIn {
 				.M ("onChannelSelected(Ljava/lang/String;)V", Forward ("onChannelSelected(Ljava/lang/String;)V"))
 				.M ("onLinkShareResponse" + LinkShare, Forward ("onLinkShareResponse" + LinkShare));
 
+			// Listing asks the item whether it may be indexed on the device.
+			JavaMethod listed = (o, a) => (bool) o.Call ("isLocallyIndexable()Z")! && Device.Index.Add ((string?) o ["canonicalIdentifier"]);
 			var item = Jvm.Define (Item, "java/lang/Object", "android/os/Parcelable");
 			item.Statics ["CREATOR"] = new JavaObject (Jvm.Define (Item + "$1", "java/lang/Object", "android/os/Parcelable$Creator")
 				.M ("createFromParcel(Landroid/os/Parcel;)Ljava/lang/Object;", (o, a) => FromParcel (a [0])));
@@ -117,8 +119,8 @@ namespace StandIn {
 				.M ("getShortUrl(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;Z)Ljava/lang/String;", (o, a) => Url (o, a [0]).Link)
 				.M ("registerView()V", (o, a) => RegisterView (o, null))
 				.M ("registerView(Lio/branch/indexing/BranchUniversalObject$RegisterViewStatusListener;)V", (o, a) => RegisterView (o, (JavaObject?) a [0]))
-				.M ("listOnGoogleSearch(Landroid/content/Context;)V", (o, a) => (string?) o ["localIndexMode"] == "PUBLIC" && Device.Index.Add ((string?) o ["canonicalIdentifier"]))
-				.M ("listOnGoogleSearch(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;)V", (o, a) => (string?) o ["localIndexMode"] == "PUBLIC" && Device.Index.Add ((string?) o ["canonicalIdentifier"]))
+				.M ("listOnGoogleSearch(Landroid/content/Context;)V", listed)
+				.M ("listOnGoogleSearch(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;)V", listed)
 				.M ("removeFromLocalIndexing(Landroid/content/Context;)V", (o, a) => Device.Index.Remove ((string?) o ["canonicalIdentifier"]))
 				.M ("removeFromLocalIndexing(Landroid/content/Context;Lio/branch/referral/util/LinkProperties;)V", (o, a) => Device.Index.Remove ((string?) o ["canonicalIdentifier"]))
 				.M ("showShareSheet(Landroid/app/Activity;Lio/branch/referral/util/LinkProperties;Lio/branch/referral/util/ShareSheetStyle;Lio/branch/referral/Branch$BranchLinkShareListener;)V", (o, a) => Share (o, a [0], (JavaObject?) a [2], a [3], null))
