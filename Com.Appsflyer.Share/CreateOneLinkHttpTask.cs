@@ -13,10 +13,10 @@ namespace Com.Appsflyer {
 		public interface IResponseListener : global::Android.Runtime.IJavaObject, global::System.IDisposable
 		{
 
-			[global::Android.Runtime.Register ("onResponse", "(Ljava/lang/String;)V", "GetOnResponse_Ljava_lang_String_Handler:Com.Appsflyer.CreateOneLinkHttpTask/IResponseListenerInvoker, ComAppsflyerShare")]
+			[global::Android.Runtime.Register ("onResponse", "(Ljava/lang/String;)V", "GetOnResponse_Ljava_lang_String_Handler:Com.Appsflyer.CreateOneLinkHttpTask/IResponseListenerInvoker, Com.Appsflyer.Share")]
 			void OnResponse (string? p0);
 
-			[global::Android.Runtime.Register ("onResponseError", "(Ljava/lang/String;)V", "GetOnResponseError_Ljava_lang_String_Handler:Com.Appsflyer.CreateOneLinkHttpTask/IResponseListenerInvoker, ComAppsflyerShare")]
+			[global::Android.Runtime.Register ("onResponseError", "(Ljava/lang/String;)V", "GetOnResponseError_Ljava_lang_String_Handler:Com.Appsflyer.CreateOneLinkHttpTask/IResponseListenerInvoker, Com.Appsflyer.Share")]
 			void OnResponseError (string? p0);
 
 		}
