@@ -1,4 +1,4 @@
-// Stand-in for the Android and Java classes of Mono.Android that the jobs use: each a small binding
+// Stand-in for the Android and Java classes of Mono.Android that the bindings use: each a small binding
 // over its Java-side stand-in in StandIn/JavaLibrary.cs, with only the members that are called.
 using System;
 using Android.Runtime;
@@ -191,7 +191,7 @@ namespace Java.Util.Concurrent {
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
-		// Strings only: that is all the jobs put.
+		// Strings only: that is all the bindings put.
 		[Register ("put", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", "")]
 		public unsafe void Put (string key, string? value)
 		{

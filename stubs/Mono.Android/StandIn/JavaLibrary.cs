@@ -1,4 +1,4 @@
-// Stand-in for the Java and Android classes that the jobs use, on the Java side: java.lang, java.util,
+// Stand-in for the Java and Android classes that the bindings use, on the Java side: java.lang, java.util,
 // org.json and android.*, each a few lines of its class table.
 using System;
 using System.Collections.Generic;
